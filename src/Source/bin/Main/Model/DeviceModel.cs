@@ -1,0 +1,40 @@
+using Ixtelin.Synapse3.Common;
+using Ixtelin.Synapse3.Model;
+using System.Collections.ObjectModel;
+
+namespace Ixtelin.Synapse3.Model
+{
+    public partial class DeviceModel : ObservableObjectModel
+    {
+        public DeviceProfileModel SelectedProfile
+        {
+            get
+            {
+                return this.selectedProfile;
+            }
+            set
+            {
+                this.selectedProfile = value;
+                base.OnPropertyChanged<DeviceProfileModel>("SelectedProfile");
+            }
+        }
+
+        public ObservableCollection<DeviceProfileModel> GetProfileList
+        {
+            get
+            {
+                return this.getProfileList;
+            }
+            set
+            {
+                this.getProfileList = value;
+                base.OnPropertyChanged<ObservableCollection<DeviceProfileModel>>("GetProfileList");
+            }
+        }
+
+        public DeviceModel()
+        {
+            this.getProfileList = new ObservableCollection<DeviceProfileModel>();
+        }
+    }
+}
