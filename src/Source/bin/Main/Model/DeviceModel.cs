@@ -6,6 +6,9 @@ namespace Ixtelin.Synapse3.Model
 {
     public partial class DeviceModel : ObservableObjectModel
     {
+        private DeviceProfileModel selectedProfile;
+        private ObservableCollection<DeviceProfileModel> getProfileList;
+
         public DeviceProfileModel SelectedProfile
         {
             get

@@ -6,6 +6,11 @@ namespace Ixtelin.Synapse3.Model
 {
     public partial class DeviceProfileModel : ObservableObjectModel
     {
+        private string profileName, profileNameLocal;
+        private VolumeLevelModel volume;
+        private EqualizerModel equalizer;
+        private Profile deviceProfile;
+
         public string ProfileName
         {
             get

@@ -1,0 +1,8 @@
+using Ixtelin.Synapse3.Common;
+
+namespace Ixtelin.Synapse3.Model
+{
+    public class EqualizerModel : ObservableObjectModel
+    {
+    }
+}
