@@ -1,5 +1,4 @@
 using Ixtelin.Synapse3.Common;
-using Ixtelin.Synapse3.Model;
 using System.Collections.ObjectModel;
 
 namespace Ixtelin.Synapse3.Model
